@@ -31,10 +31,10 @@ namespace Caliper_Timing_Data
         Form_Chart frm_chart = new Form_Chart();
         Form_Display frm_large_display = new Form_Display();
 
-        Image image_Up_warn         = Image.FromFile(Application.StartupPath + "\\Image\\Up_Arrow.png");
-        Image image_Down_warn       = Image.FromFile(Application.StartupPath + "\\Image\\Down_Arrow.png");
-        SoundPlayer simpleSound_Up_warn = new SoundPlayer(Application.StartupPath + "\\Sound\\600.wav");
-        SoundPlayer simpleSound_Down_warn = new SoundPlayer(Application.StartupPath + "\\Sound\\440.wav");
+        Image image_Up_warn         = Image.FromFile(Path.Combine(Application.StartupPath, "Image", "Up_Arrow.png"));
+        Image image_Down_warn       = Image.FromFile(Path.Combine(Application.StartupPath, "Image", "Down_Arrow.png"));
+        SoundPlayer simpleSound_Up_warn = new SoundPlayer(Path.Combine(Application.StartupPath, "Sound", "600.wav"));
+        SoundPlayer simpleSound_Down_warn = new SoundPlayer(Path.Combine(Application.StartupPath, "Sound", "440.wav"));
 
         DataGridView dgv = new DataGridView();
 
@@ -1538,10 +1538,14 @@ namespace Caliper_Timing_Data
         void statistic_form_panel2()
         {
             //selected data
-            dbl_avrg_slcd_data = stts.average(input_slcd_data, dbl_avrg_slcd_data, count_slcd_data);
             count_slcd_data++;
+            dbl_avrg_slcd_data = stts.average(input_slcd_data, dbl_avrg_slcd_data, count_slcd_data);
             lowest_slcd_data = stts._lowest(input_slcd_data, lowest_slcd_data);
             highest_slcd_data = stts._highest(input_slcd_data, highest_slcd_data);
+            form_statistic.label_num_selected_data.Text = count_slcd_data.ToString();
+            form_statistic.label_avrg_selected_data.Text = dbl_avrg_slcd_data.ToString();
+            form_statistic.label_lowest_selected_data.Text = lowest_slcd_data.ToString();
+            form_statistic.label_highest_selected_data.Text = highest_slcd_data.ToString();
             if (frm_graph.source == "Selective")
             {
                 graph_selecetd_data();
@@ -1742,6 +1746,37 @@ namespace Caliper_Timing_Data
             FormClosing += Form1_FormClosing;
         }
 
+        bool func_save_XLS(string file, Microsoft.Office.Interop.Excel.XlFileFormat format)
+        {
+            try
+            {
+                Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = xlApp.Workbooks.Add();
+                Microsoft.Office.Interop.Excel.Worksheet xlWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkBook.ActiveSheet;
+                toolStripProgressBar1.Maximum = dataGridView1.RowCount;
+                for (int row = 0; row < dataGridView1.RowCount; row++)
+                {
+                    if (dataGridView1.Rows[row].IsNewRow)
+                        continue;
+                    for (int col = 0; col < dataGridView1.ColumnCount; col++)
+                    {
+                        if (dataGridView1[col, row].Value != null && dataGridView1[col, row].Value.ToString() != "")
+                            xlWorkSheet.Cells[row + 1, col + 1] = dataGridView1[col, row].Value.ToString();
+                    }
+                    toolStripProgressBar1.PerformStep();
+                }
+                xlWorkBook.SaveAs(file, format);
+                xlWorkBook.Close();
+                xlApp.Quit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
         private void copyAlltoClipboard()
         {
             dataGridView1.DefaultCellStyle.SelectionBackColor = Color.Transparent;
@@ -1773,9 +1808,9 @@ namespace Caliper_Timing_Data
         private void button_auto_save_Click(object sender, EventArgs e)
         {
             if (this.folderBrowserDialog1.ShowDialog() == DialogResult.OK)
-                this.Filename = folderBrowserDialog1.SelectedPath;
+                this.auto_save_file = folderBrowserDialog1.SelectedPath;
             else
-                Filename = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\Data Logger";
+                auto_save_file = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\Data Logger";
         }
 
         private void checkBox_auto_save_CheckedChanged(object sender, EventArgs e)
