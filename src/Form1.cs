@@ -531,9 +531,9 @@ namespace Caliper_Timing_Data
                         if ((textBox1.Text == "" || textBox1.Text == "min") && (textBox2.Text == "" || textBox2.Text == "MAX"))
                             frm_graph.chart_limit_range(0, 0, false);
                         else if ((textBox1.Text == "" || textBox1.Text == "min"))
-                            frm_graph.chart_limit_range((int)lim_min_m, -10000, true);
+                            frm_graph.chart_limit_range((int)lim_max_m, -10000, true);
                         else if ((textBox2.Text == "" || textBox2.Text == "MAX"))
-                            frm_graph.chart_limit_range(10000, (int)lim_max_m, true);
+                            frm_graph.chart_limit_range(10000, (int)lim_min_m, true);
                         else
                             frm_graph.chart_limit_range((int)lim_max_m, (int)lim_min_m, true);
 
@@ -545,6 +545,7 @@ namespace Caliper_Timing_Data
                         textBox1.Text = textBox2.Text;
                         textBox2.Text = tmp;
                         limited(en);
+                        return;
                     }
                     
                     lim_min_i = lim_min_m / 25.4;
