@@ -90,5 +90,9 @@ public class App : IDisposable
 
     public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
-    public static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+    static FieldInfo FieldInfo(object owner, string name) => owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+
+    public static T Field<T>(object owner, string name) => (T)FieldInfo(owner, name).GetValue(owner);
+
+    public static void Set(object owner, string name, object value) => FieldInfo(owner, name).SetValue(owner, value);
 }

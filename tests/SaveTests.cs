@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Caliper_Timing_Data;
 using NPOI.HSSF.UserModel;
@@ -28,7 +29,7 @@ public class SaveTests : IDisposable
         Directory.Delete(folder, true);
     }
 
-    void Call(string method) => typeof(Form1).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+    void Call(string method) => typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
 
     [Fact]
     public void Save_writes_the_table_as_xls_csv_and_txt()
@@ -37,7 +38,7 @@ public class SaveTests : IDisposable
             app.Run(() =>
             {
                 Field<SaveFileDialog>(form, "saveFileDialog1").FilterIndex = filter;
-                typeof(Form1).GetField("save_file", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, Path.Combine(folder, "Data " + filter));
+                Set(form, "save_file", Path.Combine(folder, "Data " + filter));
                 Call("save_folder");
             });
         Assert.Equal(new[] { "Number, Received, Unit, Sampler, Slc Data, Slc Key, min, MAX", "1,12.345,mm,,,,,", "2,-0.48600,in,,,,," }, File.ReadAllLines(Path.Combine(folder, "Data 2.csv")));
@@ -57,8 +58,8 @@ public class SaveTests : IDisposable
     {
         app.Run(() =>
         {
-            typeof(Form1).GetField("auto_save_file", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, folder);
-            typeof(Form1).GetField("num_auto_save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, 300);
+            Set(form, "auto_save_file", folder);
+            Set(form, "num_auto_save", 300);
             Find<ComboBox>(form, "comboBox_file_format").SelectedIndex = 1;
             Call("timer2_auto_save_Tick");
         });
