@@ -1190,7 +1190,7 @@ namespace Caliper_Timing_Data
                         {
                             __min++;
                             _min_ = "≤ " + StrReceive;
-                            if (dbl < min_min)
+                            if (min_min == 0 || dbl < min_min)
                             {
                                 min_min = dbl;
                                 label8.Text = StrReceive + " " + unit;
@@ -1202,7 +1202,7 @@ namespace Caliper_Timing_Data
                         {
                             __MAX++;
                             _MAX = "≥ " + StrReceive;
-                            if (dbl > MAX_MAX)
+                            if (MAX_MAX == 0 || dbl > MAX_MAX)
                             {
                                 MAX_MAX = dbl;
                                 label9.Text = StrReceive + " " + unit;

@@ -80,21 +80,21 @@ public class LoggerTests : IDisposable
         form = app.Start(f =>
         {
             Find<CheckBox>(f, "chb_warning").Checked = true;
-            Find<TextBox>(f, "textBox1").Text = "-1";
-            Find<TextBox>(f, "textBox2").Text = "15";
+            Find<TextBox>(f, "textBox1").Text = "-3";
+            Find<TextBox>(f, "textBox2").Text = "-1";
         });
         app.Open(form);
-        app.Send("S", "-2mm", "S", "16mm");
+        app.Send("S", "-4mm", "S", "-0.5mm");
         Form warning = Field<Form>(form, "form_wrn");
         Until(() => app.Run(() => warning.BackgroundImage) == Field<Image>(form, "image_Up_warn"));
-        app.Send("S", "3mm");
+        app.Send("S", "-2mm");
         string[][] rows = app.Rows(form, 3);
-        Assert.Equal("≤ -2.000", rows[0][6]);
-        Assert.Equal("≥ 16.000", rows[1][7]);
+        Assert.Equal("≤ -4.000", rows[0][6]);
+        Assert.Equal("≥ -0.500", rows[1][7]);
         Assert.Equal(new[] { "", "" }, rows[2].Skip(6));
         Assert.Equal(new[] { "1", "1" }, CountRow().Skip(6));
-        Assert.Equal("-2.000 mm", app.Run(() => Find<Label>(form, "label8").Text));
-        Assert.Equal("16.000 mm", app.Run(() => Find<Label>(form, "label9").Text));
+        Assert.Equal("-4.000 mm", app.Run(() => Find<Label>(form, "label8").Text));
+        Assert.Equal("-0.500 mm", app.Run(() => Find<Label>(form, "label9").Text));
     }
 
     [Fact]
@@ -110,6 +110,7 @@ public class LoggerTests : IDisposable
         app.Send("S", "9.4mm", "S", "10.6mm", "S", "10mm");
         app.Rows(form, 3);
         Assert.Equal(new[] { "1", "1" }, CountRow().Skip(6));
+        Assert.Equal(new[] { "9.400 mm", "10.600 mm" }, app.Run(() => new[] { Find<Label>(form, "label8").Text, Find<Label>(form, "label9").Text }));
     }
 
     [Fact]
