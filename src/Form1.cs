@@ -1320,6 +1320,7 @@ namespace Caliper_Timing_Data
             lowest_slcd_data = 0;
             highest_slcd_data = 0;
             dbl_avrg_slcd_data = 0;
+            all_input_data_number = 0;
             avrg_all_input_data = 0;
             highest_all_input = 0;
             lowest_all_input = 0;

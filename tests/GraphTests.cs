@@ -88,5 +88,9 @@ public class GraphTests : IDisposable
         Assert.Empty(Points());
         Assert.Equal(new[] { "0", "0", "0" }, Labels());
         Assert.Empty(app.Rows(form, 0));
+        app.Run(() => graph.button_open_port.PerformClick());
+        app.Send("2.5mm", "4.5mm");
+        Until(() => Points().Length == 2);
+        Assert.Equal("3.5", Labels()[2]);
     }
 }
