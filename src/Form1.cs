@@ -660,9 +660,9 @@ namespace Caliper_Timing_Data
         {
             try
             {
-                closing();
                 if (save == true)// save شده باشد
                 {
+                    closing();
                     timer2_auto_save.Enabled = false;
                     Form1.TTimer.Change(-1, -1);
                     timer = false;
@@ -679,15 +679,23 @@ namespace Caliper_Timing_Data
                         DialogResult r = MessageBox.Show("Do you want to save?", "Save", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                         if (r == DialogResult.Yes)
                         {
-                            saveFileDialog1.ShowDialog();
-                            save_file = saveFileDialog1.FileName;
-                            save_folder(sender, e);
-                            save = true;
+                            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                            {
+                                save_file = saveFileDialog1.FileName;
+                                save_folder(sender, e);
+                            }
+                            if (!save)
+                            {
+                                e.Cancel = true;
+                                return;
+                            }
+                            closing();
                             this.Dispose(true);
                             Application.Exit();
                         }
                         else if (r == DialogResult.No)
                         {
+                            closing();
                             save = true;
                             this.Dispose(true);
                             Application.Exit();
@@ -1231,6 +1239,7 @@ namespace Caliper_Timing_Data
                     {
                         i++;
                         _selected_num++;
+                        save = false;
                         this.dataGridView1.Columns[6].DefaultCellStyle.BackColor = Color.Yellow;
                         this.dataGridView1.Columns[7].DefaultCellStyle.BackColor = Color.Tomato;
                         String[] newRow = new String[] { i.ToString(), _received, unit, _timer, _slc_data, _slc_key, _min_, _MAX };

@@ -49,6 +49,15 @@ public class App : IDisposable
 
     public void Run(Action action) => Run(() => { action(); return true; });
 
+    public void Post(Action action) => ui.BeginInvoke(action);
+
+    public void Answer(string button) => Until(() => Run(() =>
+    {
+        Button found = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).SelectMany(f => f.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == button);
+        found?.PerformClick();
+        return found != null;
+    }));
+
     public static void Until(Func<bool> condition)
     {
         Stopwatch watch = Stopwatch.StartNew();

@@ -51,6 +51,23 @@ public class SaveTests : IDisposable
             Assert.Null(sheet.GetRow(2).GetCell(3));
         }
         Assert.True(Field<bool>(form, "save"));
+        app.Send("7mm");
+        app.Rows(form, 3);
+        Assert.False(Field<bool>(form, "save"));
+    }
+
+    [Fact]
+    public void Exit_asks_to_save_and_Cancel_there_or_in_the_save_dialog_keeps_logging()
+    {
+        foreach (string[] answers in new[] { new[] { "Cancel" }, new[] { "Yes", "Cancel" } })
+        {
+            app.Post(() => form.Close());
+            foreach (string answer in answers)
+                app.Answer(answer);
+        }
+        Assert.Equal(" Connected ", app.Run(() => Find<StatusStrip>(form, "statusStrip1").Items["toolStripStatusLabel_connect"].Text));
+        app.Send("7mm");
+        app.Rows(form, 3);
     }
 
     [Fact]
