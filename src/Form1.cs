@@ -592,6 +592,8 @@ namespace Caliper_Timing_Data
             {
                 System.Threading.Thread thread_close_sp = new System.Threading.Thread(CloseSerialport);
                 thread_close_sp.Start();
+                if (Form1.TTimer != null)
+                    Form1.TTimer.Change(-1, -1);
                 chbDTR.Enabled = true;
                 toolStripStatusLabel_connect.Text = "Not Connect";
                 toolStripStatusLabel_connect.BackColor = SystemColors.Control;
@@ -965,8 +967,10 @@ namespace Caliper_Timing_Data
                     groupBox_sampler.Enabled = false;
                     groupBox5.Enabled = false;
                     groupBox_auto_save.Enabled = false;
+                    if (Form1.TTimer != null)
+                        Form1.TTimer.Dispose();
                     Form1.TTimer = new System.Threading.Timer(timer1_callback);
-                    if (Convert.ToInt16(textBox_time.Text) == 0)
+                    if (textBox_time.Text == "" || Convert.ToInt16(textBox_time.Text) == 0)
                     {
                         textBox_time.Text = "1";
                     }
@@ -1388,6 +1392,7 @@ namespace Caliper_Timing_Data
                                     d = (byte)(d + 1);
                                 }
                             }
+                            else break;
                         }
                     }
 

@@ -23,7 +23,7 @@ public class LoggerTests : IDisposable
     [Fact]
     public void Start_lists_the_caliper_port_and_opening_it_connects()
     {
-        form = app.Start();
+        form = app.Start(f => Find<TextBox>(f, "textBox_time").Text = "");
         app.Open(form);
         Assert.Equal(" Connected ", app.Run(() => Find<StatusStrip>(form, "statusStrip1").Items["toolStripStatusLabel_connect"].Text));
     }
