@@ -1127,7 +1127,7 @@ namespace Caliper_Timing_Data
                     catch { 
                         StrReceive = "NAN";
                         unit = "";
-                        dbl = 0;
+                        dbl = double.NaN;
                         goto Crush;
                     }
                     all_input_data_number++;
@@ -1223,7 +1223,7 @@ namespace Caliper_Timing_Data
                         }
                     }
 
-                    if (chB_Graph.Checked)
+                    if (chB_Graph.Checked && !double.IsNaN(dbl))
                     {
                         if (frm_graph.source == "Online")
                         {
@@ -1277,7 +1277,8 @@ namespace Caliper_Timing_Data
                     if (bool_selected_data)
                     {
                         bool_selected_data = false;
-                        statistic_form_panel2();
+                        if (!double.IsNaN(dbl))
+                            statistic_form_panel2();
                         frm_large_display.display(dbl, mm_unit);
                     }
                 }

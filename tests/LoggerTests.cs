@@ -87,11 +87,11 @@ public class LoggerTests : IDisposable
         app.Send("S", "-4mm", "S", "-0.5mm");
         Form warning = Field<Form>(form, "form_wrn");
         Until(() => app.Run(() => warning.BackgroundImage) == Field<Image>(form, "image_Up_warn"));
-        app.Send("S", "-2mm");
-        string[][] rows = app.Rows(form, 3);
+        app.Send("S", "-2mm", "S", "abc");
+        string[][] rows = app.Rows(form, 4);
         Assert.Equal("≤ -4.000", rows[0][6]);
         Assert.Equal("≥ -0.500", rows[1][7]);
-        Assert.Equal(new[] { "", "" }, rows[2].Skip(6));
+        Assert.All(rows.Skip(2), row => Assert.Equal(new[] { "", "" }, row.Skip(6)));
         Assert.Equal(new[] { "1", "1" }, CountRow().Skip(6));
         Assert.Equal("-4.000 mm", app.Run(() => Find<Label>(form, "label8").Text));
         Assert.Equal("-0.500 mm", app.Run(() => Find<Label>(form, "label9").Text));
