@@ -1130,7 +1130,6 @@ namespace Caliper_Timing_Data
                         dbl = double.NaN;
                         goto Crush;
                     }
-                    all_input_data_number++;
                     bool IsNegative = (StrReceive.Substring(0, 1) == "-");
                     if (StrReceive.Contains("i"))
                     {
@@ -1229,9 +1228,10 @@ namespace Caliper_Timing_Data
                         {
                             try
                             {
+                                all_input_data_number++;
                                 avrg_all_input_data = stts.average(graf_input_val, avrg_all_input_data, all_input_data_number);
-                                highest_all_input = stts._highest(graf_input_val, highest_all_input);
-                                lowest_all_input = stts._lowest(graf_input_val, lowest_all_input);
+                                highest_all_input = stts._highest(graf_input_val, highest_all_input, all_input_data_number);
+                                lowest_all_input = stts._lowest(graf_input_val, lowest_all_input, all_input_data_number);
                                 frm_graph.line(graf_input_val, mm_unit);
                                 frm_graph.biggest_label(lowest_all_input, highest_all_input, avrg_all_input_data);
                             }
@@ -1557,8 +1557,8 @@ namespace Caliper_Timing_Data
             //selected data
             count_slcd_data++;
             dbl_avrg_slcd_data = stts.average(input_slcd_data, dbl_avrg_slcd_data, count_slcd_data);
-            lowest_slcd_data = stts._lowest(input_slcd_data, lowest_slcd_data);
-            highest_slcd_data = stts._highest(input_slcd_data, highest_slcd_data);
+            lowest_slcd_data = stts._lowest(input_slcd_data, lowest_slcd_data, count_slcd_data);
+            highest_slcd_data = stts._highest(input_slcd_data, highest_slcd_data, count_slcd_data);
             form_statistic.label_num_selected_data.Text = count_slcd_data.ToString();
             form_statistic.label_avrg_selected_data.Text = dbl_avrg_slcd_data.ToString();
             form_statistic.label_lowest_selected_data.Text = lowest_slcd_data.ToString();

@@ -7,14 +7,14 @@ namespace Caliper_Timing_Data
             return average + (value - average) / count;
         }
 
-        public double _highest(double value, double highest)
+        public double _highest(double value, double highest, int count)
         {
-            return (highest == 0 || value > highest) ? value : highest;
+            return (count == 1 || value > highest) ? value : highest;
         }
 
-        public double _lowest(double value, double lowest)
+        public double _lowest(double value, double lowest, int count)
         {
-            return (lowest == 0 || value < lowest) ? value : lowest;
+            return (count == 1 || value < lowest) ? value : lowest;
         }
     }
 }

@@ -37,13 +37,16 @@ public class GraphTests : IDisposable
     double[] LimitLines() => app.Run(() => Find<Chart>(graph, "chart1").ChartAreas[0].AxisY.StripLines.Select(l => l.IntervalOffset).ToArray());
 
     [Fact]
-    public void Online_draws_every_reading_with_lowest_highest_and_average()
+    public void Online_draws_every_reading_from_the_tick_of_Graph_with_lowest_highest_and_average()
     {
-        Start();
-        app.Send("1mm", "S", "3mm", "2mm");
-        Until(() => Points().Length == 3);
-        Assert.Equal(new[] { 1.0, 3.0, 2.0 }, Points());
-        Assert.Equal(new[] { "1", "3", "2" }, Labels());
+        Start(f => Find<CheckBox>(f, "chB_Graph").Checked = false);
+        app.Send("S", "9mm");
+        app.Rows(form, 1);
+        app.Run(() => Find<CheckBox>(form, "chB_Graph").Checked = true);
+        app.Send("0mm", "S", "3mm", "abc", "S", "2mm");
+        app.Rows(form, 3);
+        Assert.Equal(new[] { 0.0, 3.0, 2.0 }, Points());
+        Assert.Equal(new[] { "0", "3", "1.66667" }, Labels());
         Assert.Equal("mm", app.Run(() => Find<Chart>(graph, "chart1").ChartAreas[0].AxisY.Title));
     }
 

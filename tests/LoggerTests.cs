@@ -146,9 +146,9 @@ public class LoggerTests : IDisposable
     {
         form = app.Start();
         app.Open(form);
-        app.Send("S", "2mm", "7mm", "S", "4mm");
-        app.Rows(form, 2);
+        app.Send("S", "0mm", "7mm", "S", "4mm", "S", "abc");
+        app.Rows(form, 3);
         Form_Statistic statistic = Field<Form_Statistic>(form, "form_statistic");
-        Assert.Equal(new[] { "2", "3", "2", "4" }, app.Run(() => new[] { statistic.label_num_selected_data.Text, statistic.label_avrg_selected_data.Text, statistic.label_lowest_selected_data.Text, statistic.label_highest_selected_data.Text }));
+        Assert.Equal(new[] { "2", "2", "0", "4" }, app.Run(() => new[] { statistic.label_num_selected_data.Text, statistic.label_avrg_selected_data.Text, statistic.label_lowest_selected_data.Text, statistic.label_highest_selected_data.Text }));
     }
 }
