@@ -520,7 +520,7 @@ namespace Caliper_Timing_Data
 
                             lim_max_m = dbl2 + dbl;
                             lim_min_m = dbl2 - dbl;
-                            frm_graph.chart_limit_range((int)lim_max_m, (int)lim_min_m, true);
+                            frm_graph.chart_limit_range(lim_max_m, lim_min_m, true);
                         }
                     }
                     else
@@ -531,11 +531,11 @@ namespace Caliper_Timing_Data
                         if ((textBox1.Text == "" || textBox1.Text == "min") && (textBox2.Text == "" || textBox2.Text == "MAX"))
                             frm_graph.chart_limit_range(0, 0, false);
                         else if ((textBox1.Text == "" || textBox1.Text == "min"))
-                            frm_graph.chart_limit_range((int)lim_max_m, -10000, true);
+                            frm_graph.chart_limit_range(lim_max_m, -10000, true);
                         else if ((textBox2.Text == "" || textBox2.Text == "MAX"))
-                            frm_graph.chart_limit_range(10000, (int)lim_min_m, true);
+                            frm_graph.chart_limit_range(10000, lim_min_m, true);
                         else
-                            frm_graph.chart_limit_range((int)lim_max_m, (int)lim_min_m, true);
+                            frm_graph.chart_limit_range(lim_max_m, lim_min_m, true);
 
                     }
 

@@ -41,7 +41,7 @@ namespace Caliper_Timing_Data
             label_average.Text = average.ToString("0.#####");
         }
 
-        public void chart_limit_range(int max, int min, bool show)
+        public void chart_limit_range(double max, double min, bool show)
         {
             chart1.ChartAreas[0].AxisY.StripLines.Clear();
             if (show)

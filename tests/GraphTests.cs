@@ -66,10 +66,10 @@ public class GraphTests : IDisposable
     {
         Start(f =>
         {
-            Find<TextBox>(f, "textBox1").Text = "10";
-            Find<TextBox>(f, "textBox2").Text = "15";
+            Find<TextBox>(f, "textBox1").Text = "10.5";
+            Find<TextBox>(f, "textBox2").Text = "15.25";
         });
-        Assert.Equal(new[] { 15.0, 10.0 }, LimitLines());
+        Assert.Equal(new[] { 15.25, 10.5 }, LimitLines());
     }
 
     [Fact]
