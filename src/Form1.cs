@@ -1765,10 +1765,12 @@ namespace Caliper_Timing_Data
 
         bool func_save_XLS(string file, Microsoft.Office.Interop.Excel.XlFileFormat format)
         {
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
+            Microsoft.Office.Interop.Excel.Workbook xlWorkBook = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
-                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = xlApp.Workbooks.Add();
+                xlApp = new Microsoft.Office.Interop.Excel.Application();
+                xlWorkBook = xlApp.Workbooks.Add();
                 Microsoft.Office.Interop.Excel.Worksheet xlWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkBook.ActiveSheet;
                 toolStripProgressBar1.Maximum = dataGridView1.RowCount;
                 for (int row = 0; row < dataGridView1.RowCount; row++)
@@ -1783,14 +1785,19 @@ namespace Caliper_Timing_Data
                     toolStripProgressBar1.PerformStep();
                 }
                 xlWorkBook.SaveAs(file, format);
-                xlWorkBook.Close();
-                xlApp.Quit();
                 return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
+            }
+            finally
+            {
+                if (xlWorkBook != null)
+                    xlWorkBook.Close(false);
+                if (xlApp != null)
+                    xlApp.Quit();
             }
         }
 

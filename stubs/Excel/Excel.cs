@@ -55,7 +55,7 @@ namespace Microsoft.Office.Interop.Excel
                 Enumerable.Range(1, columns).Select(c => cells.values.TryGetValue(System.Tuple.Create(r, c), out object v) ? v.ToString() : ""))));
         }
 
-        public void Close()
+        public void Close(object SaveChanges = null)
         {
         }
     }
