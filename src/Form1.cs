@@ -1661,7 +1661,7 @@ namespace Caliper_Timing_Data
             bool a = false;
             int save_time = (Convert.ToByte(comboBox_auto_save.Text) * 60);
 
-            if (DateTime.Now.ToString("HH-mm-ss") == "23-59-59" || DateTime.Now.ToString("hh-mm-ss tt") == "11-59-59 PM")
+            if (!Filename_date.Contains(DateTime.Now.ToString("yyyy-MM-dd")))
             {
                 timer2_auto_save.Stop();
                 this._time1 = Regex.Replace(_time1, "[.]", "-");
