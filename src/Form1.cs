@@ -1201,7 +1201,7 @@ namespace Caliper_Timing_Data
                         {
                             __min++;
                             _min_ = "≤ " + StrReceive;
-                            if (min_min == 0 || dbl < min_min)
+                            if (label8.Text == "0" || dbl < min_min)
                             {
                                 min_min = dbl;
                                 label8.Text = StrReceive + " " + unit;
@@ -1213,7 +1213,7 @@ namespace Caliper_Timing_Data
                         {
                             __MAX++;
                             _MAX = "≥ " + StrReceive;
-                            if (MAX_MAX == 0 || dbl > MAX_MAX)
+                            if (label9.Text == "0" || dbl > MAX_MAX)
                             {
                                 MAX_MAX = dbl;
                                 label9.Text = StrReceive + " " + unit;

@@ -84,17 +84,18 @@ public class LoggerTests : IDisposable
             Find<TextBox>(f, "textBox2").Text = "-1";
         });
         app.Open(form);
-        app.Send("S", "-4mm", "S", "-0.5mm");
+        app.Send("S", "0mm", "S", "-4mm", "S", "-0.5mm");
         Form warning = Field<Form>(form, "form_wrn");
         Until(() => app.Run(() => warning.BackgroundImage) == Field<Image>(form, "image_Up_warn"));
         app.Send("S", "-2mm", "S", "abc");
-        string[][] rows = app.Rows(form, 4);
-        Assert.Equal("≤ -4.000", rows[0][6]);
-        Assert.Equal("≥ -0.500", rows[1][7]);
-        Assert.All(rows.Skip(2), row => Assert.Equal(new[] { "", "" }, row.Skip(6)));
-        Assert.Equal(new[] { "1", "1" }, CountRow().Skip(6));
+        string[][] rows = app.Rows(form, 5);
+        Assert.Equal("≥ 0.000", rows[0][7]);
+        Assert.Equal("≤ -4.000", rows[1][6]);
+        Assert.Equal("≥ -0.500", rows[2][7]);
+        Assert.All(rows.Skip(3), row => Assert.Equal(new[] { "", "" }, row.Skip(6)));
+        Assert.Equal(new[] { "1", "2" }, CountRow().Skip(6));
         Assert.Equal("-4.000 mm", app.Run(() => Find<Label>(form, "label8").Text));
-        Assert.Equal("-0.500 mm", app.Run(() => Find<Label>(form, "label9").Text));
+        Assert.Equal("0.000 mm", app.Run(() => Find<Label>(form, "label9").Text));
     }
 
     [Fact]
@@ -107,10 +108,10 @@ public class LoggerTests : IDisposable
             Find<TextBox>(f, "textBox2").Text = "10";
         });
         app.Open(form);
-        app.Send("S", "9.4mm", "S", "10.6mm", "S", "10mm");
-        app.Rows(form, 3);
-        Assert.Equal(new[] { "1", "1" }, CountRow().Skip(6));
-        Assert.Equal(new[] { "9.400 mm", "10.600 mm" }, app.Run(() => new[] { Find<Label>(form, "label8").Text, Find<Label>(form, "label9").Text }));
+        app.Send("S", "0mm", "S", "9.4mm", "S", "10.6mm", "S", "10mm");
+        app.Rows(form, 4);
+        Assert.Equal(new[] { "2", "1" }, CountRow().Skip(6));
+        Assert.Equal(new[] { "0.000 mm", "10.600 mm" }, app.Run(() => new[] { Find<Label>(form, "label8").Text, Find<Label>(form, "label9").Text }));
     }
 
     [Fact]
