@@ -563,7 +563,7 @@ namespace Caliper_Timing_Data
             catch { }
         }
 
-        private void chb_percent_CheckedChanged(object sender, EventArgs e)
+        private void chb_Axial_CheckedChanged(object sender, EventArgs e)
         {
             if (chb_Axial.Checked)
             {
@@ -1347,7 +1347,7 @@ namespace Caliper_Timing_Data
             TTimer.Change(ttimer_value, ttimer_value);
         }
 
-        private void timer6_Tick(object sender, EventArgs e)
+        private void timer3_Tick(object sender, EventArgs e)
         {
             byte b = 0;
             byte d = 0;
@@ -1414,7 +1414,7 @@ namespace Caliper_Timing_Data
             System.Diagnostics.Process.Start("http://www.vendor.example");
         }
 
-        private void checkBox_timer_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_sampler_CheckedChanged(object sender, EventArgs e)
         {
             this.groupBox_sampler.Enabled = checkBox_sampler.Checked ? true : false;
         }
@@ -2164,7 +2164,7 @@ namespace Caliper_Timing_Data
             this.chb_Axial.TabStop = false;
             this.chb_Axial.Text = "Axial";
             this.chb_Axial.UseVisualStyleBackColor = true;
-            this.chb_Axial.CheckedChanged += new System.EventHandler(this.chb_percent_CheckedChanged);
+            this.chb_Axial.CheckedChanged += new System.EventHandler(this.chb_Axial_CheckedChanged);
             // 
             // textBox1
             // 
@@ -2414,7 +2414,7 @@ namespace Caliper_Timing_Data
             this.checkBox_sampler.TabStop = false;
             this.checkBox_sampler.UseVisualStyleBackColor = true;
             this.checkBox_sampler.Visible = false;
-            this.checkBox_sampler.CheckedChanged += new System.EventHandler(this.checkBox_timer_CheckedChanged);
+            this.checkBox_sampler.CheckedChanged += new System.EventHandler(this.checkBox_sampler_CheckedChanged);
             // 
             // dataGridView2
             // 
@@ -2488,7 +2488,7 @@ namespace Caliper_Timing_Data
             // 
             this.timer3.Enabled = true;
             this.timer3.Interval = 1000;
-            this.timer3.Tick += new System.EventHandler(this.timer6_Tick);
+            this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
             // 
             // timer9_expire
             // 
