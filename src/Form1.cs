@@ -38,7 +38,6 @@ namespace Caliper_Timing_Data
 
         DataGridView dgv = new DataGridView();
 
-        private System.IO.Ports.SerialPort tmp = null;
         static System.Threading.Timer TTimer;
         private string StrReceive;
         private string _time1;
@@ -1351,21 +1350,20 @@ namespace Caliper_Timing_Data
         {
             byte b = 0;
             byte d = 0;
-            string[] Apks_str = new String[256];
-            string[] P_str = new String[256];
+            string[] available_ports = new String[256];
+            string[] removed_ports = new String[256];
 
             try
             {
                 //'برای حذف شماره های فیزیکال 
-                String str2lett = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM", @"\Device\Serial0", null);
-                String str2lett1 = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM", @"Winachsf0", null);
+                String physical_port = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM", @"\Device\Serial0", null);
+                String modem_port = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM", @"Winachsf0", null);
 
                 foreach (String sp in SerialPort.GetPortNames())
                 {
-                    tmp = new SerialPort(sp);
-                    if (this.serialPort1.IsOpen == false && str2lett != sp && str2lett1 != sp)
+                    if (this.serialPort1.IsOpen == false && physical_port != sp && modem_port != sp)
                     {
-                        Apks_str[b] = sp;
+                        available_ports[b] = sp;
                         b = (byte)(b + 1);
                     }
                 }
@@ -1373,9 +1371,9 @@ namespace Caliper_Timing_Data
                 {
                     for (byte i = 0; i < b; i = (byte)(i + 1))
                     {
-                        if (comboBox_port_name.FindString(Apks_str[i]) == -1)
+                        if (comboBox_port_name.FindString(available_ports[i]) == -1)
                         {
-                            this.comboBox_port_name.Items.Add(Apks_str[i]);
+                            this.comboBox_port_name.Items.Add(available_ports[i]);
                         }
                     }
                 }
@@ -1385,11 +1383,11 @@ namespace Caliper_Timing_Data
                     {
                         for (byte j = 0; j < b; j = (byte)(j + 1))
                         {
-                            if (this.comboBox_port_name.Items[i].ToString() != Apks_str[j])
+                            if (this.comboBox_port_name.Items[i].ToString() != available_ports[j])
                             {
                                 if (j == b - 1)
                                 {
-                                    P_str[d] = this.comboBox_port_name.Items[i].ToString();
+                                    removed_ports[d] = this.comboBox_port_name.Items[i].ToString();
                                     d = (byte)(d + 1);
                                 }
                             }
@@ -1398,7 +1396,7 @@ namespace Caliper_Timing_Data
                     }
 
                     for (byte r = 0; r < d; r = (byte)(r + 1))
-                        this.comboBox_port_name.Items.Remove(P_str[r]);
+                        this.comboBox_port_name.Items.Remove(removed_ports[r]);
                 }
             }
             catch { }
