@@ -1720,11 +1720,11 @@ namespace Caliper_Timing_Data
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             toolStripProgressBar1.Value = 0;
-            if (comboBox_file_format.SelectedIndex == 0) 
+            if (comboBox_file_format.SelectedIndex == xls) 
                 saveFileDialog1.FilterIndex = xls + 1;
-            else if (comboBox_file_format.SelectedIndex == 1) 
+            else if (comboBox_file_format.SelectedIndex == csv) 
                 saveFileDialog1.FilterIndex = csv + 1;
-            else if (comboBox_file_format.SelectedIndex == 2) 
+            else if (comboBox_file_format.SelectedIndex == txt) 
                 saveFileDialog1.FilterIndex = txt + 1;
 
             this.saveFileDialog1.FileName = "Data 1";
@@ -1752,9 +1752,9 @@ namespace Caliper_Timing_Data
         {
             button_open_port.Click -= button_open_port_Click;
             FormClosing -= Form1_FormClosing;
-            if (comboBox_file_format.SelectedIndex == 0) 
+            if (comboBox_file_format.SelectedIndex == xls) 
                 save = func_save_XLS(Filename, _xls);
-            else if (comboBox_file_format.SelectedIndex == 1) 
+            else if (comboBox_file_format.SelectedIndex == csv) 
                 save = func_save_XLS(Filename, _csv);
             else save = func_save_XLS(Filename, _txt);
             button_open_port.Click += button_open_port_Click;
