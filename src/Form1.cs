@@ -899,8 +899,7 @@ namespace Caliper_Timing_Data
             dataGridView1.Columns[6].Width = Convert.ToInt32(.129602 * dataGridView1.Size.Width);
             dataGridView1.Columns[7].Width = Convert.ToInt32(.129602 * dataGridView1.Size.Width);
 
-            String[] row = new String[8];
-            row = new String[] {"Number", " Received", " Unit", " Sampler", " Slc Data", " Slc Key", " min", " MAX" };
+            String[] row = new String[] {"Number", " Received", " Unit", " Sampler", " Slc Data", " Slc Key", " min", " MAX" };
             this.dataGridView1.Rows.Add(row);
             this.dataGridView1.Columns[6].DefaultCellStyle.BackColor = Color.Yellow;
             this.dataGridView1.Columns[7].DefaultCellStyle.BackColor = Color.Tomato;
@@ -916,15 +915,13 @@ namespace Caliper_Timing_Data
             dataGridView2.Columns[6].Width = Convert.ToInt32(.129602 * dataGridView1.Size.Width);
             dataGridView2.Columns[7].Width = Convert.ToInt32(.129602 * dataGridView1.Size.Width);
 
-            String[] rowcount = new String[8];
-            rowcount = new String[] { "Count :", "0", " ", "0", "0", "0", "0", "0" };
+            String[] rowcount = new String[] { "Count :", "0", " ", "0", "0", "0", "0", "0" };
             this.dataGridView2.Rows.Add(rowcount);
             this.dataGridView2.Columns[6].DefaultCellStyle.BackColor = Color.Yellow;
             this.dataGridView2.Columns[7].DefaultCellStyle.BackColor = Color.Tomato;
 
             dgv.ColumnCount = 1;
-            String[] row1 = new String[1];
-            row1 = new String[] { "Numbers"};
+            String[] row1 = new String[] { "Numbers"};
             dgv.Rows.Add(row1);
         }
 
@@ -1109,7 +1106,7 @@ namespace Caliper_Timing_Data
             double dbl_unit = 1;
             try
             {
-                if (Enumerable.Contains(StrReceive, 'S'))
+                if (StrReceive.Contains('S'))
                 {
                     selecte_key = true;
                 }
@@ -1129,7 +1126,6 @@ namespace Caliper_Timing_Data
                         dbl = double.NaN;
                         goto Crush;
                     }
-                    bool IsNegative = (StrReceive.Substring(0, 1) == "-");
                     if (StrReceive.Contains("i"))
                     {
                         mm_unit = false;
@@ -1238,7 +1234,7 @@ namespace Caliper_Timing_Data
                         }
                     }
 
-                    if (checkBox_received.Checked || (checkBox_sampler.Checked && Caliper_Timing_Data.Form1.timer) || (checkBox_slc_data.Checked && selected) || (checkBox_slc_key.Checked && selecte_key))
+                    if (checkBox_received.Checked || (checkBox_sampler.Checked && timer) || (checkBox_slc_data.Checked && selected) || (checkBox_slc_key.Checked && selecte_key))
                     {
                         i++;
                         _selected_num++;
@@ -1272,7 +1268,7 @@ namespace Caliper_Timing_Data
                     }
                     dataGridView2.Rows[0].SetValues("Count :", _r, "---", _t, _sd, _sk, __min, __MAX);
                     _received = _timer = _slc_data = _slc_key = _min_ = _MAX = "";
-                    Caliper_Timing_Data.Form1.timer = selected = selecte_key = false;
+                    timer = selected = selecte_key = false;
                     if (bool_selected_data)
                     {
                         bool_selected_data = false;
@@ -1319,7 +1315,7 @@ namespace Caliper_Timing_Data
             num_auto_save = 1;
             this._r = 1;
             save = false;
-            Caliper_Timing_Data.Form1.timer = false;
+            timer = false;
             selected = false;
             selecte_key = false;
             min_min = 0;
@@ -1342,7 +1338,7 @@ namespace Caliper_Timing_Data
 
         static void timer1_callback(object state)
         {
-            Caliper_Timing_Data.Form1.timer = true;
+            timer = true;
             TTimer.Change(ttimer_value, ttimer_value);
         }
 
@@ -1676,7 +1672,7 @@ namespace Caliper_Timing_Data
                 auto_save_folder(sender, e);
                 newToolStripMenuItem_Click(sender, e);
                 Filename = "";
-                this._time1 = DateTime.Now.ToString("hh-mm-ss_tt"); ;
+                this._time1 = DateTime.Now.ToString("hh-mm-ss_tt");
                 num_auto_save = 0;
                 a = true;
                 int MM = pc.GetMonth(DateTime.Now);
@@ -1707,7 +1703,7 @@ namespace Caliper_Timing_Data
                 auto_save_folder(sender, e);
                 newToolStripMenuItem_Click(sender, e);
                 Filename = "";
-                this._time1 = DateTime.Now.ToString("hh-mm-ss_tt"); ;
+                this._time1 = DateTime.Now.ToString("hh-mm-ss_tt");
             }
             else if (num_auto_save != save_time)
             {
