@@ -61,9 +61,11 @@ public class SaveTests : IDisposable
     {
         foreach (string[] answers in new[] { new[] { "Cancel" }, new[] { "Yes", "Cancel" } })
         {
-            app.Post(() => form.Close());
+            bool closed = false;
+            app.Post(() => { form.Close(); closed = true; });
             foreach (string answer in answers)
                 app.Answer(answer);
+            Until(() => closed);
         }
         Assert.Equal(" Connected ", app.Run(() => Find<StatusStrip>(form, "statusStrip1").Items["toolStripStatusLabel_connect"].Text));
         app.Send("7mm");
